@@ -62,6 +62,8 @@ def answer(values, command):
         defaults(values, command == "Z1")
         return "0\r"
     letter, value = command[:1], command[1:]
+    if letter == "M":
+        return "1\r"
     if letter == "U":
         letter = "M"
     elif letter in ("E", "F"):
