@@ -1,3 +1,4 @@
+using System;
 using System.IO.Ports;
 using System.Windows.Forms;
 using Xunit;
@@ -25,6 +26,19 @@ namespace POCSAGencoderFULL.Tests
             {
                 session.Dispose();
                 throw;
+            }
+        }
+
+        /// <summary>Does what a user does in one session of the dialog, then shows what the next one reads.</summary>
+        static string ReadBackAfter(Modem modem, Action<Session> action)
+        {
+            using (var session = Open(modem))
+            {
+                Assert.Empty(session.Do(action));
+            }
+            using (var session = Open(modem))
+            {
+                return Shown(session);
             }
         }
 
@@ -101,31 +115,20 @@ namespace POCSAGencoderFULL.Tests
         {
             using (var modem = new Modem())
             {
-                using (var session = Open(modem))
+                Assert.Equal("B2 C1 R1 X0 I1 H0 T0 G2 J120 K30 L200 Y1 W80 O1200 A0,0,0 E1,0 F0,A F1,A F2,A F3,A MSOS", ReadBackAfter(modem, s =>
                 {
-                    Assert.Empty(session.Do(s =>
-                    {
-                        Choose(s, "speedPOCSAG", 2);
-                        Click(s, "invertion");
-                        s.Control<RadioButton>("minuse").PerformClick();
-                        Choose(s, "pin26", 2);
-                        s.Control<NumericUpDown>("pretimePTT").Value = 120;
-                        s.Control<NumericUpDown>("postPTT").Value = 30;
-                        s.Control<NumericUpDown>("perambul").Value = 200;
-                        Click(s, "sleepPTC");
-                        s.Control<NumericUpDown>("morzelong").Value = 80;
-                        s.Control<NumericUpDown>("moyaktime").Value = 1200;
-                    }));
-                }
-                using (var session = Open(modem))
-                {
-                    Assert.Equal("B2 C1 R1 X0 I1 H0 T0 G2 J120 K30 L200 Y1 W80 O1200 A0,0,0 E1,0 F0,A F1,A F2,A F3,A MSOS", Shown(session));
-                    Assert.Empty(session.Do(s => s.Control<RadioButton>("plus").PerformClick()));
-                }
-                using (var session = Open(modem))
-                {
-                    Assert.Contains(" T1 ", Shown(session));
-                }
+                    Choose(s, "speedPOCSAG", 2);
+                    Click(s, "invertion");
+                    s.Control<RadioButton>("minuse").PerformClick();
+                    Choose(s, "pin26", 2);
+                    s.Control<NumericUpDown>("pretimePTT").Value = 120;
+                    s.Control<NumericUpDown>("postPTT").Value = 30;
+                    s.Control<NumericUpDown>("perambul").Value = 200;
+                    Click(s, "sleepPTC");
+                    s.Control<NumericUpDown>("morzelong").Value = 80;
+                    s.Control<NumericUpDown>("moyaktime").Value = 1200;
+                }));
+                Assert.Contains(" T1 ", ReadBackAfter(modem, s => s.Control<RadioButton>("plus").PerformClick()));
             }
         }
 
@@ -134,20 +137,13 @@ namespace POCSAGencoderFULL.Tests
         {
             using (var modem = new Modem())
             {
-                using (var session = Open(modem))
+                Assert.Equal("B1 C0 R0 X1 I0 H1 T1 G0 J50 K50 L100 Y0 W60 O600 A0,0,0 E1,0 F0,A F1,A F2,A F3,A MSOS", ReadBackAfter(modem, s =>
                 {
-                    Assert.Empty(session.Do(s =>
-                    {
-                        Choose(s, "speedPOCSAG1", 0);
-                        Click(s, "radioON");
-                        Click(s, "badRadio");
-                        Click(s, "inversion1");
-                    }));
-                }
-                using (var session = Open(modem))
-                {
-                    Assert.Equal("B1 C0 R0 X1 I0 H1 T1 G0 J50 K50 L100 Y0 W60 O600 A0,0,0 E1,0 F0,A F1,A F2,A F3,A MSOS", Shown(session));
-                }
+                    Choose(s, "speedPOCSAG1", 0);
+                    Click(s, "radioON");
+                    Click(s, "badRadio");
+                    Click(s, "inversion1");
+                }));
             }
         }
 
@@ -185,18 +181,11 @@ namespace POCSAGencoderFULL.Tests
         {
             using (var modem = new Modem())
             {
-                using (var session = Open(modem))
+                Assert.EndsWith("F0,A F1,N F2,A F3,N MSOS", ReadBackAfter(modem, s =>
                 {
-                    Assert.Empty(session.Do(s =>
-                    {
-                        Choose(s, "func1", 1);
-                        Choose(s, "func3", 1);
-                    }));
-                }
-                using (var session = Open(modem))
-                {
-                    Assert.EndsWith("F0,A F1,N F2,A F3,N MSOS", Shown(session));
-                }
+                    Choose(s, "func1", 1);
+                    Choose(s, "func3", 1);
+                }));
             }
         }
 
