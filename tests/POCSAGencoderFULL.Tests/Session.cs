@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using POCSAGencoderFULL;
 
 namespace POCSAGencoderFULL.Tests
 {
