@@ -155,8 +155,7 @@ namespace POCSAGencoderFULL.Tests
 
         bool AnswerBox()
         {
-            Form3 form = Application.OpenForms.OfType<Form3>().FirstOrDefault();
-            Form = Form ?? form;
+            Form = Form ?? Application.OpenForms.OfType<Form3>().FirstOrDefault();
             Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && !answered.Contains(f));
             if (box == null) return false;
             answered.Add(box);
