@@ -79,6 +79,17 @@ namespace POCSAGencoderFULL.Tests
         }
 
         [Fact]
+        public void Start_WithEmptyPortBox_ShowsErrorAndOpensNoDialog()
+        {
+            using (var session = new Session(""))
+            {
+                session.WaitClosed();
+                Assert.Equal(new[] { "Ошибка подключения. Порт не открыт" }, session.Boxes);
+                Assert.Null(session.Form);
+            }
+        }
+
+        [Fact]
         public void Connect_IdentifiesModemByExactBanner()
         {
             using (var modem = new Modem())

@@ -58,6 +58,7 @@ namespace POCSAGencoderFULL.Tests
         readonly HashSet<Form> answered = new HashSet<Form>();
         readonly Form1 main;
         readonly ManualResetEventSlim returned;
+        Exception thrown;
         public Form3 Form;
 
         static Control StartUi()
@@ -137,7 +138,7 @@ namespace POCSAGencoderFULL.Tests
         ManualResetEventSlim Post(Action action)
         {
             var done = new ManualResetEventSlim();
-            ui.BeginInvoke(new Action(() => { try { action(); } finally { done.Set(); } }));
+            ui.BeginInvoke(new Action(() => { try { action(); } catch (Exception e) { thrown = e; } finally { done.Set(); } }));
             return done;
         }
 
@@ -147,6 +148,7 @@ namespace POCSAGencoderFULL.Tests
             while (true)
             {
                 bool box = Run(AnswerBox);
+                if (thrown != null) throw new InvalidOperationException("the program threw", thrown);
                 if (!box && finished()) return;
                 if (watch.Elapsed.TotalSeconds > 30) throw new TimeoutException("the dialog did not finish");
                 Thread.Sleep(50);
