@@ -68,7 +68,7 @@ namespace POCSAGencoderFULL
                         {
                             // The 2000 ms wait gives the modem time to send its greeting.
                             // ReadExisting returns only what has arrived by then, so a slower
-                            // greeting reads as empty.
+                            // greeting reads as empty, or times out where nothing has arrived.
                             Module1.Sleep(2000);
                             reead = serialPort1.ReadExisting();
                             if (reead == string.Empty)
@@ -103,6 +103,11 @@ namespace POCSAGencoderFULL
                         Close();
                     }
                 }
+                catch (TimeoutException)
+                {
+                    MessageBox.Show("Ошибка подключения.\n Неизвестное устройство либо выбран не верный порт", "Unknown Device", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    Close();
+                }
                 catch (UnauthorizedAccessException) 
                 {
                     MessageBox.Show("Порт занят, или у вас нет прав", "Ошибка подключения. Порт не доступен", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -135,8 +140,18 @@ namespace POCSAGencoderFULL
                 serialPort1.Write("?" + '\r');
                 // ReadByte blocks for up to ReadTimeout (1000 ms) and throws TimeoutException if
                 // nothing arrives. The byte it takes is consumed, so reead starts from the second
-                // character of the reply.
-                if (serialPort1.ReadByte() > 0)
+                // character of the reply. A modem that does not answer gets the no-connection
+                // message.
+                int first = 0;
+                try
+                {
+                    first = serialPort1.ReadByte();
+                }
+                catch (TimeoutException)
+                {
+                    MessageBox.Show("Нет связи с модемом", "Ошибка подключения", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+                if (first > 0)
                 {
                     // The 500 ms wait lets the rest of the listing arrive before ReadExisting
                     // takes it in one piece.

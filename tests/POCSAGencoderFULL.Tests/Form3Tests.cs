@@ -105,6 +105,15 @@ namespace POCSAGencoderFULL.Tests
                 session.WaitClosed();
                 Assert.Equal(new[] { "Ошибка подключения.\n Неизвестное устройство" }, session.Boxes);
             }
+            using (var modem = new Modem())
+            {
+                modem.Silence();
+                using (var session = new Session(modem.Port))
+                {
+                    session.WaitClosed();
+                    Assert.Equal(new[] { "Ошибка подключения.\n Неизвестное устройство либо выбран не верный порт" }, session.Boxes);
+                }
+            }
         }
 
         [Fact]
@@ -118,6 +127,8 @@ namespace POCSAGencoderFULL.Tests
                 {
                     Assert.True(session.Read(s => s.Control<Control>(name).Enabled), name);
                 }
+                modem.Silence();
+                Assert.Equal(new[] { "Нет связи с модемом" }, session.GetSetup());
             }
         }
 

@@ -37,6 +37,9 @@ namespace POCSAGencoderFULL.Tests
             }
         }
 
+        /// <summary>Stops the stand-in where it is, as a modem that is switched off: it answers nothing more.</summary>
+        public void Silence() => Process.Start("kill", "-STOP " + process.Id).WaitForExit();
+
         public void Dispose()
         {
             process.Kill();
