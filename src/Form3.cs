@@ -69,9 +69,10 @@ namespace POCSAGencoderFULL
                             // The 2000 ms wait gives the modem time to send its greeting.
                             // ReadExisting returns only what has arrived by then, so a slower
                             // greeting reads as empty, or times out where nothing has arrived.
+                            // A greeting of line breaks alone counts as empty.
                             Module1.Sleep(2000);
                             reead = serialPort1.ReadExisting();
-                            if (reead == string.Empty)
+                            if (reead.Trim('\r', '\n', '\0') == string.Empty)
                             {
                                 MessageBox.Show("Ошибка подключения.\n Неизвестное устройство либо выбран не верный порт", "Unknown Device", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                 Close();
@@ -79,9 +80,7 @@ namespace POCSAGencoderFULL
                             else
                             {
                                 // The split on CR, LF and NUL, with empty entries dropped, makes
-                                // [0] the first line with text regardless of line-ending style. If
-                                // the greeting is only those characters, [0] throws
-                                // IndexOutOfRangeException.
+                                // [0] the first line with text regardless of line-ending style.
                                 string test = reead.Split(new char[] { '\r', '\n', '\0' }, StringSplitOptions.RemoveEmptyEntries)[0];
                                 if (test.Equals(testVer))
                                 {
