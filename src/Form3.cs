@@ -182,27 +182,27 @@ namespace POCSAGencoderFULL
                     string readradioON = reead.Split(new char[] { 'R', '\r', }, StringSplitOptions.RemoveEmptyEntries)[2];
                     // Flags accept only "1" or "0". Any other text leaves the checkbox unchanged.
                     // Setting Checked in code raises no Click, so nothing is written back.
-                    if (Convert.ToString(readradioON) == "1") { radioON.Checked = true; }
-                    else if (Convert.ToString(readradioON) == "0") { radioON.Checked = false; }
+                    if (readradioON == "1") { radioON.Checked = true; }
+                    else if (readradioON == "0") { radioON.Checked = false; }
 
                     string readbadRadio = reead.Split(new char[] { 'X', '\r', }, StringSplitOptions.RemoveEmptyEntries)[3];
 
-                    if (Convert.ToString(readbadRadio) == "1") { badRadio.Checked = true; }
-                    else if (Convert.ToString(readbadRadio) == "0") { badRadio.Checked = false; }
+                    if (readbadRadio == "1") { badRadio.Checked = true; }
+                    else if (readbadRadio == "0") { badRadio.Checked = false; }
 
                     string readreverseInvertionduplex = reead.Split(new char[] { 'I', '\r', }, StringSplitOptions.RemoveEmptyEntries)[4];
-                    if (Convert.ToString(readreverseInvertionduplex) == "1") { invertion.Checked = true; }
-                    else if (Convert.ToString(readreverseInvertionduplex) == "0") { invertion.Checked = false; }
+                    if (readreverseInvertionduplex == "1") { invertion.Checked = true; }
+                    else if (readreverseInvertionduplex == "0") { invertion.Checked = false; }
 
                     string readinversion = reead.Split(new char[] { 'H', '\r', }, StringSplitOptions.RemoveEmptyEntries)[5];
-                    if (Convert.ToString(readinversion) == "1") { inversion1.Checked = true; }
-                    else if (Convert.ToString(readinversion) == "0") { inversion1.Checked = false; }
+                    if (readinversion == "1") { inversion1.Checked = true; }
+                    else if (readinversion == "0") { inversion1.Checked = false; }
                     
                     string readptt= reead.Split(new char[] { 'T', '\r', }, StringSplitOptions.RemoveEmptyEntries)[6];
                     // "1" selects the plus button and "0" selects minuse. This mirrors plus_Click
                     // sending T1 and minuse_Click_1 sending T0.
-                    if (Convert.ToString(readptt) == "1") { plus.Checked = true; }
-                    else if (Convert.ToString(readptt) == "0") { minuse.Checked = true; }
+                    if (readptt == "1") { plus.Checked = true; }
+                    else if (readptt == "0") { minuse.Checked = true; }
 
 
                     string readpin26 = reead.Split(new char[] { 'G', '\r', }, StringSplitOptions.RemoveEmptyEntries)[7];
@@ -223,8 +223,8 @@ namespace POCSAGencoderFULL
                     perambul.Value = int.Parse(readperam);
 
                     string readptc = reead.Split(new char[] { 'Y', '\r', }, StringSplitOptions.RemoveEmptyEntries)[11];
-                    if (Convert.ToString(readptc) == "1") { sleepPTC.Checked = true; }
-                    else if (Convert.ToString(readptc) == "0") { sleepPTC.Checked = false; }
+                    if (readptc == "1") { sleepPTC.Checked = true; }
+                    else if (readptc == "0") { sleepPTC.Checked = false; }
                     
                     string readmorzelong = reead.Split(new char[] { 'W', '\r', }, StringSplitOptions.RemoveEmptyEntries)[12];
                     morzelong.Value = int.Parse(readmorzelong);
@@ -244,36 +244,36 @@ namespace POCSAGencoderFULL
                     massegcase1.SelectedIndex = int.Parse(readmassegcase1);
 
                     string readmorzaMojak = massagemojak.Split(new char[] { ',', '\r', }, StringSplitOptions.RemoveEmptyEntries)[2];
-                    if (Convert.ToString(readmorzaMojak) == "1") { morzaMojak.Checked = true; }
-                    else if (Convert.ToString(readmorzaMojak) == "0") { morzaMojak.Checked = false; }
+                    if (readmorzaMojak == "1") { morzaMojak.Checked = true; }
+                    else if (readmorzaMojak == "0") { morzaMojak.Checked = false; }
 
                     // The Morse line is the last entry, [24], and is shown as text.
                     // morzesignalok_Click sends it back with "U", not "M".
                     string reademorzesignal = reead.Split(new char[] { 'M', '\r', }, StringSplitOptions.RemoveEmptyEntries)[24];
-                    signalmorze.Text = Convert.ToString(reademorzesignal);
+                    signalmorze.Text = reademorzesignal;
 
                     // Lines 20–23 have the form function,type, for example "0,A". Only the type
                     // after the comma is used. "A" maps to item 0 and "N" to item 1, matching the
                     // order in func0–func3.
                     string readmassegfunc0 = reead.Split(new char[] { 'F', '\r', }, StringSplitOptions.RemoveEmptyEntries)[20];
                     string readmassegfunc01 = readmassegfunc0.Split(new char[] { ',', '\r', }, StringSplitOptions.RemoveEmptyEntries)[1];
-                    if (Convert.ToString(readmassegfunc01) == "A") { func0.SelectedIndex = 0; }
-                    else if (Convert.ToString(readmassegfunc01) == "N") { func0.SelectedIndex = 1; }
+                    if (readmassegfunc01 == "A") { func0.SelectedIndex = 0; }
+                    else if (readmassegfunc01 == "N") { func0.SelectedIndex = 1; }
 
                     string readmassegfunc1 = reead.Split(new char[] { 'F', '\r', }, StringSplitOptions.RemoveEmptyEntries)[21];
                     string readmassegfunc11 = readmassegfunc1.Split(new char[] { ',', '\r', }, StringSplitOptions.RemoveEmptyEntries)[1];
-                    if (Convert.ToString(readmassegfunc11) == "A") { func1.SelectedIndex = 0; }
-                    else if (Convert.ToString(readmassegfunc11) == "N") { func1.SelectedIndex = 1; }
+                    if (readmassegfunc11 == "A") { func1.SelectedIndex = 0; }
+                    else if (readmassegfunc11 == "N") { func1.SelectedIndex = 1; }
 
                     string readmassegfunc2 = reead.Split(new char[] { 'F', '\r', }, StringSplitOptions.RemoveEmptyEntries)[22];
                     string readmassegfunc21 = readmassegfunc2.Split(new char[] { ',', '\r', }, StringSplitOptions.RemoveEmptyEntries)[1];
-                    if (Convert.ToString(readmassegfunc21) == "A") { func2.SelectedIndex = 0; }
-                    else if (Convert.ToString(readmassegfunc21) == "N") { func2.SelectedIndex = 1; }
+                    if (readmassegfunc21 == "A") { func2.SelectedIndex = 0; }
+                    else if (readmassegfunc21 == "N") { func2.SelectedIndex = 1; }
 
                     string readmassegfunc3 = reead.Split(new char[] { 'F', '\r', }, StringSplitOptions.RemoveEmptyEntries)[23];
                     string readmassegfunc31 = readmassegfunc3.Split(new char[] { ',', '\r', }, StringSplitOptions.RemoveEmptyEntries)[1];
-                    if (Convert.ToString(readmassegfunc31) == "A") { func3.SelectedIndex = 0; }
-                    else if (Convert.ToString(readmassegfunc31) == "N") { func3.SelectedIndex = 1; }
+                    if (readmassegfunc31 == "A") { func3.SelectedIndex = 0; }
+                    else if (readmassegfunc31 == "N") { func3.SelectedIndex = 1; }
 
                     // Lines 15–19 have the form slot,time for message slots 1–5. All five are
                     // read, but only the one selected in massege1 is shown.
@@ -369,7 +369,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(50);
                 resp1 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp1) == "0\r")
+                if (resp1 == "0\r")
                 { 
                 
                 }
@@ -414,7 +414,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(50);
                 resp2 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp2) == "0\r")
+                if (resp2 == "0\r")
                 { 
                 
                 }
@@ -453,7 +453,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(50);
                 resp3 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp3) == "0\r")
+                if (resp3 == "0\r")
                 {
 
                 }
@@ -487,7 +487,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(50);
                 resp4 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp4) == "0\r")
+                if (resp4 == "0\r")
                 { 
                 
                 }
@@ -521,7 +521,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(50);
                 resp5 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp5) == "0\r")
+                if (resp5 == "0\r")
                 { 
                 
                 }
@@ -555,7 +555,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(50);
                 resp6 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp6) == "0\r")
+                if (resp6 == "0\r")
                 {
 
                 }
@@ -585,7 +585,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(50);
                 resp7 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp7) == "0\r")
+                if (resp7 == "0\r")
                 {
 
                 }
@@ -612,7 +612,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(50);
                 resp8 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp8) == "0\r")
+                if (resp8 == "0\r")
                 {
 
                 }
@@ -656,7 +656,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(50);
                 resp9 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp9) == "0\r")
+                if (resp9 == "0\r")
                 {
 
                 }
@@ -689,7 +689,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(100);
                 resp10 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp10) == "0\r")
+                if (resp10 == "0\r")
                 {
 
                 }
@@ -719,7 +719,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(100);
                 resp11 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp11) == "0\r")
+                if (resp11 == "0\r")
                 {
 
                 }
@@ -748,7 +748,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(100);
                 resp12 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp12) == "0\r")
+                if (resp12 == "0\r")
                 {
 
                 }
@@ -782,7 +782,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(50);
                 resp13 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp13) == "0\r")
+                if (resp13 == "0\r")
                 { 
                 
                 }
@@ -811,7 +811,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(100);
                 resp14 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp14) == "0\r")
+                if (resp14 == "0\r")
                 {
 
                 }
@@ -840,7 +840,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(100);
                 resp15 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp15) == "0\r")
+                if (resp15 == "0\r")
                 { 
                 
                 }
@@ -908,7 +908,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(100);
                 resp16 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp16) == "0\r")
+                if (resp16 == "0\r")
                 {
 
                 }
@@ -943,7 +943,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(100);
                 resp17 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp17) == "0\r")
+                if (resp17 == "0\r")
                 {
 
                 }
@@ -992,7 +992,7 @@ namespace POCSAGencoderFULL
                     Module1.Sleep(2100);
                     resp18 = serialPort1.ReadExisting();
 
-                    if (Convert.ToString(resp18) == "0\r")
+                    if (resp18 == "0\r")
                     {
 
                     }
@@ -1032,7 +1032,7 @@ namespace POCSAGencoderFULL
                     Module1.Sleep(2100);
                     resp19 = serialPort1.ReadExisting();
 
-                    if (Convert.ToString(resp19) == "0\r")
+                    if (resp19 == "0\r")
                     {
 
                     }
@@ -1082,7 +1082,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(50);
                 resp20 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp20) == "0\r")
+                if (resp20 == "0\r")
                 {
 
                 }
@@ -1110,7 +1110,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(50);
                 resp21 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp21) == "0\r")
+                if (resp21 == "0\r")
                 {
 
                 }
@@ -1138,7 +1138,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(50);
                 resp22 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp22) == "0\r")
+                if (resp22 == "0\r")
                 {
 
                 }
@@ -1165,7 +1165,7 @@ namespace POCSAGencoderFULL
                 Module1.Sleep(50);
                 resp23 = serialPort1.ReadExisting();
 
-                if (Convert.ToString(resp23) == "0\r")
+                if (resp23 == "0\r")
                 {
 
                 }
@@ -1217,7 +1217,7 @@ namespace POCSAGencoderFULL
             Module1.Sleep(50);
             resp24 = serialPort1.ReadExisting();
 
-            if (Convert.ToString(resp24) == "0\r")
+            if (resp24 == "0\r")
             {
 
             }
