@@ -346,11 +346,9 @@ namespace POCSAGencoderFULL
             {
                 // SelectionChangeCommitted fires only on user choice, not when getSetup_Click sets
                 // SelectedIndex, so a read does not echo B back.
-                int speedPOCSAG1 = speedPOCSAG.SelectedIndex;
-
                 // The index passes through unchanged, for example 1200 → index 1 → "B1\r". With no
                 // selection (-1) the default 0 is sent.
-                switch (speedPOCSAG1)
+                switch (speedPOCSAG.SelectedIndex)
                 {
                     case 0:
                         readspeedPOCSAG = 0;
@@ -395,9 +393,7 @@ namespace POCSAGencoderFULL
 
             if (serialPort1.IsOpen)
             {
-                int speedPOCSAG2 = speedPOCSAG1.SelectedIndex;
-
-                switch (speedPOCSAG2)
+                switch (speedPOCSAG1.SelectedIndex)
                 {
                     case 0:
                         readspeedPOCSAG_ = 0;
@@ -442,8 +438,6 @@ namespace POCSAGencoderFULL
 
             if (serialPort1.IsOpen)
             {
-                radioON1 = 0;
-
                 if (radioON.Checked)
                 {
                     radioON1 = 1;
@@ -476,8 +470,6 @@ namespace POCSAGencoderFULL
 
             if (serialPort1.IsOpen)
             {
-                badRadio1 = 0;
-
                 if (badRadio.Checked)
                 {
                     badRadio1 = 1;
@@ -510,8 +502,6 @@ namespace POCSAGencoderFULL
 
             if (serialPort1.IsOpen)
             {
-                invertion1 = 0;
-
                 if (invertion.Checked)
                 {
                     invertion1 = 1;
@@ -544,8 +534,6 @@ namespace POCSAGencoderFULL
 
             if (serialPort1.IsOpen)
             {
-                inversion = 0;
-
                 if (inversion1.Checked)
                 {
                     inversion = 1;
@@ -579,9 +567,7 @@ namespace POCSAGencoderFULL
             string resp7 = null;
             if (serialPort1.IsOpen)
             {
-                int plusrevis = 0;
-
-                serialPort1.Write("T" + plusrevis + '\r');
+                serialPort1.Write("T0\r");
                 Module1.Sleep(50);
                 resp7 = serialPort1.ReadExisting();
 
@@ -606,9 +592,7 @@ namespace POCSAGencoderFULL
             string resp8 = null;
             if (serialPort1.IsOpen)
             {
-                int plusrevis = 1;
-
-                serialPort1.Write("T" + plusrevis + '\r');
+                serialPort1.Write("T1\r");
                 Module1.Sleep(50);
                 resp8 = serialPort1.ReadExisting();
 
@@ -637,9 +621,7 @@ namespace POCSAGencoderFULL
 
             if (serialPort1.IsOpen)
             {
-                int pin261 = pin26.SelectedIndex;
-
-                switch (pin261)
+                switch (pin26.SelectedIndex)
                 {
                     case 0:
                         readpin26 = 0;
@@ -682,9 +664,7 @@ namespace POCSAGencoderFULL
             {
                 // A whole-number decimal prints without a fraction, so 120 gives "J120\r". The
                 // delay range is 0–255.
-                decimal setPPT = pretimePTT.Value;
-
-                serialPort1.Write("J" + setPPT + '\r');
+                serialPort1.Write("J" + pretimePTT.Value + '\r');
                 // Numeric setters wait 100 ms rather than 50 ms before reading the reply.
                 Module1.Sleep(100);
                 resp10 = serialPort1.ReadExisting();
@@ -713,9 +693,7 @@ namespace POCSAGencoderFULL
 
             if (serialPort1.IsOpen)
             {
-                decimal postPTT1 = postPTT.Value;
-
-                serialPort1.Write("K" + postPTT1 + '\r');
+                serialPort1.Write("K" + postPTT.Value + '\r');
                 Module1.Sleep(100);
                 resp11 = serialPort1.ReadExisting();
 
@@ -742,9 +720,7 @@ namespace POCSAGencoderFULL
 
             if (serialPort1.IsOpen)
             {
-                decimal perambu = perambul.Value;
-
-                serialPort1.Write("L" + perambu + '\r');
+                serialPort1.Write("L" + perambul.Value + '\r');
                 Module1.Sleep(100);
                 resp12 = serialPort1.ReadExisting();
 
@@ -771,8 +747,6 @@ namespace POCSAGencoderFULL
 
             if (serialPort1.IsOpen)
             {
-                sleepPTC1 = 0;
-
                 if (sleepPTC.Checked)
                 {
                     sleepPTC1 = 1;
@@ -805,9 +779,7 @@ namespace POCSAGencoderFULL
 
             if (serialPort1.IsOpen)
             {
-                decimal morzelon = morzelong.Value;
-
-                serialPort1.Write("W" + morzelon + '\r');
+                serialPort1.Write("W" + morzelong.Value + '\r');
                 Module1.Sleep(100);
                 resp14 = serialPort1.ReadExisting();
 
@@ -834,9 +806,7 @@ namespace POCSAGencoderFULL
 
             if (serialPort1.IsOpen)
             {
-                decimal moyakime = moyaktime.Value;
-
-                serialPort1.Write("O" + moyakime + '\r');
+                serialPort1.Write("O" + moyaktime.Value + '\r');
                 Module1.Sleep(100);
                 resp15 = serialPort1.ReadExisting();
 
@@ -869,8 +839,6 @@ namespace POCSAGencoderFULL
             int morseOn = 0;
             string resp16 = null;
 
-            morseOn = 0;
-
             if (morzaMojak.Checked)
             {
                 morseOn = 1;
@@ -900,11 +868,9 @@ namespace POCSAGencoderFULL
 
             if (serialPort1.IsOpen)
             {
-                decimal interMojak = intervalMojak.Value;
-
                 // The interval is 0–3600 in steps of 20 from the spinner. It goes out as a whole
                 // number.
-                serialPort1.Write("A" + interMojak + "," + massegcase11 + "," + morseOn + '\r');
+                serialPort1.Write("A" + intervalMojak.Value + "," + massegcase11 + "," + morseOn + '\r');
                 Module1.Sleep(100);
                 resp16 = serialPort1.ReadExisting();
 
@@ -931,15 +897,10 @@ namespace POCSAGencoderFULL
         private void morzesignalok_Click(object sender, EventArgs e)
         {
             string resp17 = null;
-            string msg51ofMorze;
-            msg51ofMorze = null;
-
-
-            msg51ofMorze = signalmorze.Text;
 
             if (serialPort1.IsOpen)
             {
-                serialPort1.Write("U" + msg51ofMorze + '\r');
+                serialPort1.Write("U" + signalmorze.Text + '\r');
                 Module1.Sleep(100);
                 resp17 = serialPort1.ReadExisting();
 
@@ -971,14 +932,9 @@ namespace POCSAGencoderFULL
         /// </summary>
         private void resetbutton_Click(object sender, EventArgs e)
         {
-            string resp18;
-            string message1, title;
-            message1 = null;
-            title = null;
-            resp18 = null;
-
-            message1 = "Выполнить сброс настроек?";
-            title = "Reset";
+            string resp18 = null;
+            string message1 = "Выполнить сброс настроек?";
+            string title = "Reset";
             MessageBoxButtons buttons = MessageBoxButtons.YesNo;
             DialogResult result;
             result = MessageBox.Show(this, message1, title, buttons);
@@ -1012,14 +968,9 @@ namespace POCSAGencoderFULL
 
         private void fullresetbutton_Click(object sender, EventArgs e)
         {
-            string resp19;
-            string message2, title;
-            message2 = null;
-            title = null;
-            resp19 = null;
-
-            message2 = "Выполнить полный сброс настроек и стереть сообщения?";
-            title = "Reset";
+            string resp19 = null;
+            string message2 = "Выполнить полный сброс настроек и стереть сообщения?";
+            string title = "Reset";
             MessageBoxButtons buttons = MessageBoxButtons.YesNo;
             DialogResult result;
             result = MessageBox.Show(this, message2, title, buttons);
@@ -1212,8 +1163,7 @@ namespace POCSAGencoderFULL
                         break;
                 }
 
-            decimal timerMassege1 = timerMassege.Value;
-            serialPort1.Write("E" + massege101 + "," + timerMassege1+ '\r');
+            serialPort1.Write("E" + massege101 + "," + timerMassege.Value + '\r');
             Module1.Sleep(50);
             resp24 = serialPort1.ReadExisting();
 
