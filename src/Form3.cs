@@ -171,13 +171,13 @@ namespace POCSAGencoderFULL
                     // does not occur in any earlier line, because each occurrence adds a split.
                     // The expected order is: 0 B, 1 C, 2 R, 3 X, 4 I, 5 H, 6 T, 7 G, 8 J, 9 K, 10
                     // L, 11 Y, 12 W, 13 O, 14 A, 15–19 E, 20–23 F, and 24 M.
-                    string readspeedPOCSAG1 = reead.Split(new char[] { 'B', '\r', }, StringSplitOptions.RemoveEmptyEntries)[0];
+                    string readspeedPOCSAG = reead.Split(new char[] { 'B', '\r', }, StringSplitOptions.RemoveEmptyEntries)[0];
                     // The value is used directly as the list index, so it must be 0–2 to match the
                     // items 512, 1200 and 2400. Any other value throws.
-                    speedPOCSAG.SelectedIndex = int.Parse(readspeedPOCSAG1);
+                    speedPOCSAG.SelectedIndex = int.Parse(readspeedPOCSAG);
 
-                    string readspeedPOCSAG = reead.Split(new char[] { 'C', '\r', }, StringSplitOptions.RemoveEmptyEntries)[1];
-                    speedPOCSAG1.SelectedIndex = int.Parse(readspeedPOCSAG);
+                    string readspeedPOCSAG1 = reead.Split(new char[] { 'C', '\r', }, StringSplitOptions.RemoveEmptyEntries)[1];
+                    speedPOCSAG1.SelectedIndex = int.Parse(readspeedPOCSAG1);
 
                     string readradioON = reead.Split(new char[] { 'R', '\r', }, StringSplitOptions.RemoveEmptyEntries)[2];
                     // Flags accept only "1" or "0". Any other text leaves the checkbox unchanged.
@@ -387,7 +387,7 @@ namespace POCSAGencoderFULL
 
         private void speedPOCSAG1_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            int readspeedPOCSAG_ = 0;
+            int readspeedPOCSAG1 = 0;
 
             string resp2 = null;
 
@@ -396,17 +396,17 @@ namespace POCSAGencoderFULL
                 switch (speedPOCSAG1.SelectedIndex)
                 {
                     case 0:
-                        readspeedPOCSAG_ = 0;
+                        readspeedPOCSAG1 = 0;
                         break;
                     case 1:
-                        readspeedPOCSAG_ = 1;
+                        readspeedPOCSAG1 = 1;
                         break;
                     case 2:
-                        readspeedPOCSAG_ = 2;
+                        readspeedPOCSAG1 = 2;
                         break;
                 }
 
-                serialPort1.Write("C" + readspeedPOCSAG_ + '\r');
+                serialPort1.Write("C" + readspeedPOCSAG1 + '\r');
                 Module1.Sleep(50);
                 resp2 = serialPort1.ReadExisting();
 
